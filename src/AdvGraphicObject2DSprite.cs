@@ -1,0 +1,9 @@
+namespace Utage
+{
+	/// <summary>
+	/// 2Dスプライトのグラフィックオブジェクト
+	/// </summary>
+	public class AdvGraphicObject2DSprite
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Utage
+{
+	/// <summary>
+	/// 3Dモデルのグラフィックオブジェクト
+	/// </summary>
+	public class AdvGraphicObject3DModel
+	{
+	}
+}
